@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace MyfirstMessageBox
+{
+
+    public partial class App : Application
+    {
+    }
+}
